@@ -1,5 +1,4 @@
-// The start: does the engine's part for one scene. It builds the scripts' objects, calls their Start as the
-// engine does, then presses the player's buttons. Run as: dotnet run -- NAME
+// The start: does the engine's part for one scene, then presses the player's buttons.
 using System;
 using System.Reflection;
 using System.Threading;

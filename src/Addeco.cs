@@ -25,6 +25,7 @@ public class Addeco : MonoBehaviour {
     {
         string adUnitId = "YOUR_BANNER_AD_UNIT_ID";
         bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
+        bannerView.LoadAd(new AdRequest.Builder().Build());
         bannerView.Show();
 
 

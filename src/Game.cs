@@ -75,7 +75,8 @@ public class Game : MonoBehaviour
     {
         string adUnitId = "YOUR_GAME_INTERSTITIAL_AD_UNIT_ID";
         InterstitialAd interstitial = new InterstitialAd(adUnitId);
-        interstitial.Show();
+        interstitial.LoadAd(new AdRequest.Builder().Build());
+        interstitial.OnAdLoaded += (sender, args) => interstitial.Show();
     }
 
     public void STARTCREDIT()

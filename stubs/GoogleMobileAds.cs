@@ -15,7 +15,7 @@ namespace GoogleMobileAds.Api
         public class Builder { public AdRequest Build() => new AdRequest(); }
     }
 
-    public class AdSize { public static readonly AdSize Banner = new AdSize(); }
+    public enum AdSize { Banner }
 
     public enum AdPosition { Bottom }
 

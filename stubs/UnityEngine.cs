@@ -9,7 +9,7 @@ namespace UnityEngine
     {
         public static void print(object message) => Console.WriteLine(message);
 
-        // Steps the routine on its own thread, waiting out each WaitForSeconds in real time.
+        // Waits out each WaitForSeconds in real time, on the routine's own thread.
         public void StartCoroutine(IEnumerator routine) => new Thread(() =>
         {
             while (routine.MoveNext())

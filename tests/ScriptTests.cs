@@ -44,4 +44,20 @@ public class ScriptTests
         adManager.show();
         Assert.EndsWith("InterstitialAd seen: YOUR_INTERSTITIAL_AD_UNIT_ID\n", output.ToString());
     }
+
+    [Fact]
+    public void AddecoShowsItsBannerAtStart()
+    {
+        Engine.Start(new Addeco());
+        Engine.WaitUntil(() => output.ToString().Contains("seen"));
+        Assert.Equal("Mobile Ads initialized: YOUR_ADMOB_APP_ID_1\nBannerView seen: YOUR_BANNER_AD_UNIT_ID\n", output.ToString());
+    }
+
+    [Fact]
+    public void GameShowsItsInterstitialOnceLoaded()
+    {
+        new Game().RequestInterstitial();
+        Engine.WaitUntil(() => output.ToString() != "");
+        Assert.Equal("InterstitialAd seen: YOUR_GAME_INTERSTITIAL_AD_UNIT_ID\n", output.ToString());
+    }
 }

@@ -35,11 +35,11 @@ public class Game : MonoBehaviour
         // result.
         enteredName = ff.text;
         prefix = "2om ";
-        StartCoroutine(wolo());
+        StartCoroutine(ShowSearch());
 
     }
 
-    IEnumerator wolo()
+    IEnumerator ShowSearch()
     {
         // i runs from 0 to 2, giving three passes of three 1-second waits, so the result appears
         // after about 9 seconds.
